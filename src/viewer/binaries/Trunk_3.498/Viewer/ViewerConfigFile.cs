@@ -1,0 +1,17 @@
+namespace Viewer
+{
+	public class ViewerConfigFile
+	{
+		public int		windowPosX;
+		public int		windowPosY;
+		public int		windowSizeX;
+		public int		windowSizeY;
+
+		public int		liveParticleCount;
+		public int      deadParticleCount;
+
+		public ViewerConfigFile()
+		{
+		}
+	}
+}
