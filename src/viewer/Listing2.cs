@@ -195,14 +195,10 @@ namespace Viewer
 				headParticles = visualCfg.GetValue("head_particles");
 				tailParticles = visualCfg.GetValue("tail_particles");
 
-				Convert.ToInt32(windowPosX);
-				Convert.ToInt32(windowPosY);
-				Convert.ToInt32(windowSizeX);
-				Convert.ToInt32(windowSizeY);
-				cfgFile.windowPosX = this.Location.X;
-				cfgFile.windowPosY = this.Location.Y;
-				cfgFile.windowSizeX = this.Size.Width;
-				cfgFile.windowSizeY = this.Size.Height;
+				cfgFile.windowPosX = Convert.ToInt32(windowPosX);
+				cfgFile.windowPosY = Convert.ToInt32(windowPosY);
+				cfgFile.windowSizeX = Convert.ToInt32(windowSizeX);
+				cfgFile.windowSizeY = Convert.ToInt32(windowSizeY);
 				cfgFile.liveParticleCount = Convert.ToInt32(headParticles);
 				cfgFile.deadParticleCount = Convert.ToInt32(tailParticles);
 			}

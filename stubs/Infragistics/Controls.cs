@@ -1,8 +1,10 @@
 // Stand-in for the Infragistics controls the Viewer uses (a commercial suite that no registry serves).
 // Each control is the Windows Forms control it stands for, with only the members the Viewer's forms use.
+// Buttons and labels draw their own text, so that Mono does not leave out a line taller than the control.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Windows.Forms.VisualStyles;
 
 namespace Infragistics.Win
 {
@@ -29,6 +31,10 @@ namespace Infragistics.Win.Misc
 {
 	public class UltraButton : Button
 	{
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			ButtonRenderer.DrawButton(e.Graphics, ClientRectangle, Text, Font, Focused, Enabled ? PushButtonState.Normal : PushButtonState.Disabled);
+		}
 	}
 
 	public class UltraLabel : Label
@@ -43,6 +49,11 @@ namespace Infragistics.Win.Misc
 				borderStyleOuter = value;
 				BorderStyle = (value == UIElementBorderStyle.Dotted) ? BorderStyle.FixedSingle : BorderStyle.None;
 			}
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.WordBreak);
 		}
 	}
 }
