@@ -42,12 +42,20 @@ namespace Viewer.Tests
 		{
 			using (OptionsForm options = new OptionsForm())
 			{
+				Button update = (Button)typeof(OptionsForm).GetField("updateValue_ultraButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(options);
 				options.Show();
 				options.numberOfHeadParticles_ultraTextEditor.Text = "32768";
 				options.numberOfTailParticles_ultraTextEditor.Text = "131072";
-				((Button)typeof(OptionsForm).GetField("updateValue_ultraButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(options)).PerformClick();
+				update.PerformClick();
 				// (828 * 32768 + 84 * 131072) bytes
 				Assert.Equal(Convert.ToString(36.375f), options.totalMemoryRequired_ultraTextEditor.Text);
+				// an empty count is none; a large one still gives a positive amount
+				options.numberOfHeadParticles_ultraTextEditor.Text = "";
+				update.PerformClick();
+				Assert.Equal(Convert.ToString(10.5f), options.totalMemoryRequired_ultraTextEditor.Text);
+				options.numberOfHeadParticles_ultraTextEditor.Text = "2621440";
+				update.PerformClick();
+				Assert.Equal(Convert.ToString(2080.5f), options.totalMemoryRequired_ultraTextEditor.Text);
 			}
 		}
 

@@ -1153,10 +1153,10 @@ namespace Viewer
 
 		private void updateValue_ultraButton_Click(object sender, System.EventArgs e)
 		{
-			int i1 = System.Convert.ToInt32(numberOfHeadParticles_ultraTextEditor.Text);
-			int i2 = System.Convert.ToInt32(numberOfTailParticles_ultraTextEditor.Text);
+			int i1 = VSDSupport.General.ToInt32(numberOfHeadParticles_ultraTextEditor.Text);
+			int i2 = VSDSupport.General.ToInt32(numberOfTailParticles_ultraTextEditor.Text);
 
-			int bytes = 828*i1 + 84 * i2;
+			long bytes = 828L*i1 + 84L * i2;
 			float rr = 0.000000953674315f;
 			totalMemoryRequired_ultraTextEditor.Text = System.Convert.ToString(((float)bytes)*rr); 
 		}

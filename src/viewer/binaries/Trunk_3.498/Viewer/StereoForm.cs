@@ -366,6 +366,7 @@ namespace Viewer
 			int eyeDistanceDelta;
 			int eyeFireDelta;
 			System.Drawing.Bitmap bitmap;
+			System.Drawing.Image oldImage;
 			System.Drawing.Color color;
 
 			eyeDistance = VSDSupport.General.ToInt32(this.eyeDistance_ultraTextEditor.Text);
@@ -406,7 +407,11 @@ namespace Viewer
 
 			graph.FillEllipse(Brushes.White, otherEyePosX+4, otherEyePosY+4, 8, 8);
 			graph.DrawEllipse(Pens.Black, otherEyePosX+4, otherEyePosY+4, 8, 8);
+			graph.Dispose();
+			oldImage = this.stereoPreview_pictureBox.Image;
 			this.stereoPreview_pictureBox.Image = bitmap;
+			if (oldImage != null)
+				oldImage.Dispose();
 		}
 
 		// eye distance
