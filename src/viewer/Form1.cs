@@ -481,10 +481,10 @@ namespace Viewer
 			if (mouseActive)
 			{
 				if (toolActive == 1)
-					Module1.nt(_showPlayer, (float)((float)(e.Y - oldY) * ((float)mouseSensitivity + 1.0) / 50.0), (float)((float)(e.X - oldX) * ((float)mouseSensitivity + 1.0) / 50.0), (float)0.0);
+					Module1.RotateCamera(_showPlayer, (float)((float)(e.Y - oldY) * ((float)mouseSensitivity + 1.0) / 50.0), (float)((float)(e.X - oldX) * ((float)mouseSensitivity + 1.0) / 50.0), (float)0.0);
 
 				if (toolActive == 2)
-					Module1.ns(_showPlayer, (float)((float)(e.X - oldX) * ((float)mouseSensitivity + 1.0) / -10.0), (float)((float)(e.Y - oldY) * ((float)mouseSensitivity + 1.0) / 10.0), (float)0.0);
+					Module1.MoveCamera(_showPlayer, (float)((float)(e.X - oldX) * ((float)mouseSensitivity + 1.0) / -10.0), (float)((float)(e.Y - oldY) * ((float)mouseSensitivity + 1.0) / 10.0), (float)0.0);
 
 				oldX = e.X;
 				oldY = e.Y;
@@ -499,7 +499,7 @@ namespace Viewer
 		unsafe private void Form1_MouseWheel(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			if ((showPlayer != null))
-				Module1.ns((MiveBex_Fireworks.PlayerEngine.ShowPlayer*)showPlayer, (float)0.0, (float)0.0, (float)e.Delta);
+				Module1.MoveCamera((MiveBex_Fireworks.PlayerEngine.ShowPlayer*)showPlayer, (float)0.0, (float)0.0, (float)e.Delta);
 		}
 		#endregion FormEvents
 

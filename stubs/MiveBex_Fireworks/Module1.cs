@@ -46,7 +46,7 @@ namespace MiveBex_Fireworks
 		}
 
 		// turns the camera
-		public static unsafe void nt(ShowPlayer* showPlayer, float x, float y, float z)
+		public static unsafe void RotateCamera(ShowPlayer* showPlayer, float x, float y, float z)
 		{
 			showPlayer->turnX += x;
 			showPlayer->turnY += y;
@@ -54,7 +54,7 @@ namespace MiveBex_Fireworks
 		}
 
 		// moves the camera
-		public static unsafe void ns(ShowPlayer* showPlayer, float x, float y, float z)
+		public static unsafe void MoveCamera(ShowPlayer* showPlayer, float x, float y, float z)
 		{
 			showPlayer->moveX += x;
 			showPlayer->moveY += y;
@@ -63,8 +63,8 @@ namespace MiveBex_Fireworks
 
 		public static unsafe void ResetCamera(ShowPlayer* showPlayer)
 		{
-			nt(showPlayer, -showPlayer->turnX, -showPlayer->turnY, -showPlayer->turnZ);
-			ns(showPlayer, -showPlayer->moveX, -showPlayer->moveY, -showPlayer->moveZ);
+			RotateCamera(showPlayer, -showPlayer->turnX, -showPlayer->turnY, -showPlayer->turnZ);
+			MoveCamera(showPlayer, -showPlayer->moveX, -showPlayer->moveY, -showPlayer->moveZ);
 		}
 
 		public static unsafe void ExecuteCommand(ShowPlayer* showPlayer, int command, int time)
