@@ -38,7 +38,7 @@ namespace Viewer
 			oldCfgFile = LoadConfigFile();
 			this.Location = new Point(oldCfgFile.windowPosX, oldCfgFile.windowPosY);
 			this.Size = new Size(oldCfgFile.windowSizeX, oldCfgFile.windowSizeY);
-			showPlayer = Module1.CreateShowPlayer(this.Handle, oldCfgFile.liveParticleCount, oldCfgFile.deadParticleCount);
+			showPlayer = Module1.CreateShowPlayer(this.Handle, oldCfgFile.headParticleCount, oldCfgFile.tailParticleCount);
 			stereoPictureWidth = 1024;
 			stereoPictureHeight = 768;
 
@@ -196,8 +196,8 @@ namespace Viewer
 			optionsForm.stereoPictureWidth_ultraTextEditor.Text = Convert.ToString(stereoPictureWidth);
 			optionsForm.stereoPictureHeight_ultraTextEditor.Text = Convert.ToString(stereoPictureHeight);
 			optionsForm.pathInMeters_ultraTextEditor.Text = Convert.ToString(pathInMeters);
-			optionsForm.numberOfHeadParticles_ultraTextEditor.Text = Convert.ToString(oldCfgFile.liveParticleCount);
-			optionsForm.numberOfTailParticles_ultraTextEditor.Text = Convert.ToString(oldCfgFile.deadParticleCount);
+			optionsForm.numberOfHeadParticles_ultraTextEditor.Text = Convert.ToString(oldCfgFile.headParticleCount);
+			optionsForm.numberOfTailParticles_ultraTextEditor.Text = Convert.ToString(oldCfgFile.tailParticleCount);
 			optionsForm.enableExplosionsLight_ultraCheckEditor.Checked = engine->enableExplosionsLight;
 			optionsForm.explosionFactorForAerialShells_ultraTextEditor.Text = Convert.ToString(engine->explosionFactorForAerialShells);
 			optionsForm.explosionFactorForGroundShells_ultraTextEditor.Text = Convert.ToString(engine->explosionFactorForGroundShells);
@@ -229,8 +229,8 @@ namespace Viewer
 			stereoPictureWidth = General.ToInt32(optionsForm.stereoPictureWidth_ultraTextEditor.Text);
 			stereoPictureHeight = General.ToInt32(optionsForm.stereoPictureHeight_ultraTextEditor.Text);
 			pathInMeters = General.ToInt32(optionsForm.pathInMeters_ultraTextEditor.Text);
-			oldCfgFile.liveParticleCount = General.ToInt32(optionsForm.numberOfHeadParticles_ultraTextEditor.Text);
-			oldCfgFile.deadParticleCount = General.ToInt32(optionsForm.numberOfTailParticles_ultraTextEditor.Text);
+			oldCfgFile.headParticleCount = General.ToInt32(optionsForm.numberOfHeadParticles_ultraTextEditor.Text);
+			oldCfgFile.tailParticleCount = General.ToInt32(optionsForm.numberOfTailParticles_ultraTextEditor.Text);
 			engine->enableExplosionsLight = optionsForm.enableExplosionsLight_ultraCheckEditor.Checked;
 			engine->explosionFactorForAerialShells = General.ToInt32(optionsForm.explosionFactorForAerialShells_ultraTextEditor.Text);
 			engine->explosionFactorForGroundShells = General.ToInt32(optionsForm.explosionFactorForGroundShells_ultraTextEditor.Text);

@@ -199,8 +199,8 @@ namespace Viewer
 				cfgFile.windowPosY = Convert.ToInt32(windowPosY);
 				cfgFile.windowSizeX = Convert.ToInt32(windowSizeX);
 				cfgFile.windowSizeY = Convert.ToInt32(windowSizeY);
-				cfgFile.liveParticleCount = Convert.ToInt32(headParticles);
-				cfgFile.deadParticleCount = Convert.ToInt32(tailParticles);
+				cfgFile.headParticleCount = Convert.ToInt32(headParticles);
+				cfgFile.tailParticleCount = Convert.ToInt32(tailParticles);
 			}
 			else
 			{
@@ -208,8 +208,8 @@ namespace Viewer
 				cfgFile.windowPosY = this.Location.Y;
 				cfgFile.windowSizeX = this.Size.Width;
 				cfgFile.windowSizeY = this.Size.Height;
-				cfgFile.liveParticleCount = 32 * 1024;
-				cfgFile.deadParticleCount = 128 * 1024;
+				cfgFile.headParticleCount = 32 * 1024;
+				cfgFile.tailParticleCount = 128 * 1024;
 			}
 
 			return cfgFile;
@@ -233,8 +233,8 @@ namespace Viewer
 			visualCfg.SetValue("window_pos_y", Convert.ToString(cfgFile.windowPosY));
 			visualCfg.SetValue("window_size_x", Convert.ToString(cfgFile.windowSizeX));
 			visualCfg.SetValue("window_size_y", Convert.ToString(cfgFile.windowSizeY));
-			visualCfg.SetValue("head_particles", Convert.ToString(cfgFile.liveParticleCount));
-			visualCfg.SetValue("tail_particles", Convert.ToString(cfgFile.deadParticleCount));
+			visualCfg.SetValue("head_particles", Convert.ToString(cfgFile.headParticleCount));
+			visualCfg.SetValue("tail_particles", Convert.ToString(cfgFile.tailParticleCount));
 			visualCfg.Save(cfgPath);
 		}
 		#endregion SavingConfigFile

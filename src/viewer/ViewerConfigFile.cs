@@ -7,8 +7,8 @@ namespace Viewer
 		public int		windowSizeX;
 		public int		windowSizeY;
 
-		public int		liveParticleCount;
-		public int      deadParticleCount;
+		public int		headParticleCount;
+		public int      tailParticleCount;
 
 		public ViewerConfigFile()
 		{
