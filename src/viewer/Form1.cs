@@ -249,14 +249,14 @@ namespace Viewer
 		    if (m.Msg == WM_COPYDATA)
 			{
 				UInt32 intValue;
-		        int mult;
+		        int frame;
 				IntPtr localPtr;
 
 				localPtr = m.LParam;
 				intValue = (UInt32)(*((int*)localPtr.ToPointer()));
-				mult = (int)(intValue >> 8);
+				frame = (int)(intValue >> 8);
 				commandToExecute = (int)(intValue & 0xFF);
-				paramToCommand = mult % 30 * 1000 / 30 + mult / 30 * 1000;
+				paramToCommand = frame % 30 * 1000 / 30 + frame / 30 * 1000;
 			}
 			base.WndProc(ref m);
 		}

@@ -1153,12 +1153,12 @@ namespace Viewer
 
 		private void updateValue_ultraButton_Click(object sender, System.EventArgs e)
 		{
-			int i1 = VSDSupport.General.ToInt32(numberOfHeadParticles_ultraTextEditor.Text);
-			int i2 = VSDSupport.General.ToInt32(numberOfTailParticles_ultraTextEditor.Text);
+			int headParticles = VSDSupport.General.ToInt32(numberOfHeadParticles_ultraTextEditor.Text);
+			int tailParticles = VSDSupport.General.ToInt32(numberOfTailParticles_ultraTextEditor.Text);
 
-			long bytes = 828L*i1 + 84L * i2;
-			float rr = 0.000000953674315f;
-			totalMemoryRequired_ultraTextEditor.Text = System.Convert.ToString(((float)bytes)*rr); 
+			long bytes = 828L*headParticles + 84L * tailParticles;
+			float megabytesPerByte = 0.000000953674315f;
+			totalMemoryRequired_ultraTextEditor.Text = System.Convert.ToString(((float)bytes)*megabytesPerByte); 
 		}
 
 		private void colorIntensityFactorMinus_ultraButton_Click(object sender, System.EventArgs e)
@@ -1322,7 +1322,7 @@ namespace Viewer
 
 		public OptionsForm()
 		{
-			bool mustDispose = false;
+			bool isCreated = false;
 			try
 			{
 				//
@@ -1331,11 +1331,11 @@ namespace Viewer
 				InitializeComponent();
 
 				this.preventNesting = false;
-				mustDispose = true;
+				isCreated = true;
 			}
 			finally
 			{
-				if (!mustDispose) base.Dispose(true);
+				if (!isCreated) base.Dispose(true);
 			}
 		}
 

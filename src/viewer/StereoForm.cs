@@ -21,7 +21,7 @@ namespace Viewer
 		private UltraLabel cm_ultraLabel;
 		private UltraLabel eyeFire_ultraLabel;
 		public TrackBar eyeFire_trackBar;
-		private UltraLabel meters_ultraLabel;
+		private UltraLabel eyeFireCm_ultraLabel;
 		public UltraTextEditor eyeDistance_ultraTextEditor;
 		public UltraTextEditor eyeFire_ultraTextEditor;
 		public UltraButton apply_ultraButton;
@@ -53,7 +53,7 @@ namespace Viewer
 			this.cm_ultraLabel = new Infragistics.Win.Misc.UltraLabel();
 			this.eyeFire_ultraLabel = new Infragistics.Win.Misc.UltraLabel();
 			this.eyeFire_trackBar = new System.Windows.Forms.TrackBar();
-			this.meters_ultraLabel = new Infragistics.Win.Misc.UltraLabel();
+			this.eyeFireCm_ultraLabel = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
@@ -141,13 +141,13 @@ namespace Viewer
 			this.eyeFire_trackBar.TickFrequency = 1000;
 			this.eyeFire_trackBar.Scroll += new System.EventHandler(this.eyeFire_trackBar_Scroll);
 			// 
-			// meters_ultraLabel
+			// eyeFireCm_ultraLabel
 			// 
-			this.meters_ultraLabel.Location = new System.Drawing.Point(360, 184);
-			this.meters_ultraLabel.Name = "meters_ultraLabel";
-			this.meters_ultraLabel.Size = new System.Drawing.Size(48, 16);
-			this.meters_ultraLabel.TabIndex = 7;
-			this.meters_ultraLabel.Text = "cm";
+			this.eyeFireCm_ultraLabel.Location = new System.Drawing.Point(360, 184);
+			this.eyeFireCm_ultraLabel.Name = "eyeFireCm_ultraLabel";
+			this.eyeFireCm_ultraLabel.Size = new System.Drawing.Size(48, 16);
+			this.eyeFireCm_ultraLabel.TabIndex = 7;
+			this.eyeFireCm_ultraLabel.Text = "cm";
 			// 
 			// ultraLabel5
 			// 
@@ -300,7 +300,7 @@ namespace Viewer
 			this.Controls.Add(this.ultraLabel7);
 			this.Controls.Add(this.ultraLabel6);
 			this.Controls.Add(this.ultraLabel5);
-			this.Controls.Add(this.meters_ultraLabel);
+			this.Controls.Add(this.eyeFireCm_ultraLabel);
 			this.Controls.Add(this.eyeFire_trackBar);
 			this.Controls.Add(this.eyeFire_ultraLabel);
 			this.Controls.Add(this.cm_ultraLabel);
@@ -339,7 +339,7 @@ namespace Viewer
 			this.enableStereo_ultraCheckEditor.Text = xlate.getMessage("TextViewer_EnableStereo");
 			this.manualSettings_ultraCheckEditor.Text = xlate.getMessage("TextViewer_ManualSettings");
 			this.cm_ultraLabel.Text = xlate.getMessage("TextViewer_Cm");
-			this.meters_ultraLabel.Text = xlate.getMessage("TextViewer_Cm");
+			this.eyeFireCm_ultraLabel.Text = xlate.getMessage("TextViewer_Cm");
 			this.eyeDistance_ultraLabel.Text = xlate.getMessage("TextViewer_EyeDistance");
 			this.eyeFire_ultraLabel.Text = xlate.getMessage("TextViewer_EyeFire");
 			this.projectionPlaneDistance_ultraLabel.Text = xlate.getMessage("TextViewer_ProjectionPlaneDistance");
