@@ -123,17 +123,17 @@ namespace Viewer
 			}
 
 			if (upControl.pressed)
-				Module1.RotateCamera(engine, (float)-upControl.strength, (float)0.0, (float)0.0);
+				Module1.RotateCamera(engine, -upControl.strength, 0.0f, 0.0f);
 			if (downControl.pressed)
-				Module1.RotateCamera(engine, (float)downControl.strength, (float)0.0, (float)0.0);
+				Module1.RotateCamera(engine, downControl.strength, 0.0f, 0.0f);
 			if (leftControl.pressed)
-				Module1.RotateCamera(engine, (float)0.0, (float)-leftControl.strength, (float)0.0);
+				Module1.RotateCamera(engine, 0.0f, -leftControl.strength, 0.0f);
 			if (rightControl.pressed)
-				Module1.RotateCamera(engine, (float)0.0, (float)rightControl.strength, (float)0.0);
+				Module1.RotateCamera(engine, 0.0f, rightControl.strength, 0.0f);
 			if (pageUpControl.pressed)
-				Module1.MoveCamera(engine, (float)0.0, (float)0.0, (float)pageUpControl.strength);
+				Module1.MoveCamera(engine, 0.0f, 0.0f, pageUpControl.strength);
 			if (pageDownControl.pressed)
-				Module1.MoveCamera(engine, (float)0.0, (float)0.0, (float)-pageDownControl.strength);
+				Module1.MoveCamera(engine, 0.0f, 0.0f, -pageDownControl.strength);
 
 			// released through the Shift branch, which counts the acceleration delay down
 			foreach (KeyboardControl keyboardControl in new KeyboardControl[] { upControl, downControl, leftControl, rightControl, pageUpControl, pageDownControl })

@@ -99,16 +99,14 @@ namespace Viewer
 		}
 		private void UpdateKeyboardControl(KeyboardControl keyboardControl, bool shift, bool pressed)
 		{
-			const bool TRUE = true;
-
 			if (shift)
 			{
 				if (pressed)
 				{
-					if (keyboardControl.lastPressed == TRUE)
+					if (keyboardControl.lastPressed)
 					{
 						keyboardControl.pressed = false;
-						if ((keyboardControl.delay) > 0)
+						if (keyboardControl.delay > 0)
 							keyboardControl.delay = keyboardControl.delay - 1;
 					}
 					else
@@ -126,7 +124,7 @@ namespace Viewer
 				{
 					keyboardControl.pressed = false;
 					keyboardControl.lastPressed = false;
-					if ((keyboardControl.delay) > 0)
+					if (keyboardControl.delay > 0)
 						keyboardControl.delay = keyboardControl.delay - 1;
 				}
 			}
@@ -250,10 +248,8 @@ namespace Viewer
 			{
 				UInt32 intValue;
 		        int frame;
-				IntPtr localPtr;
 
-				localPtr = m.LParam;
-				intValue = (UInt32)(*((int*)localPtr.ToPointer()));
+				intValue = (UInt32)(*((int*)m.LParam.ToPointer()));
 				frame = (int)(intValue >> 8);
 				commandToExecute = (int)(intValue & 0xFF);
 				paramToCommand = frame % 30 * 1000 / 30 + frame / 30 * 1000;
@@ -331,7 +327,7 @@ namespace Viewer
 			buttonTool12.SharedProps.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageOnlyOnToolbars;
 			buttonTool13.SharedProps.Caption = "Snapshot";
 			buttonTool13.SharedProps.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageOnlyOnToolbars;
-			appearance1.Image = ((object)(VSDComponents.MyResourceManager.GetResourceObject(resources, "appearance1.Image")));
+			appearance1.Image = VSDComponents.MyResourceManager.GetResourceObject(resources, "appearance1.Image");
 			stateButtonTool1.SharedProps.AppearancesSmall.Appearance = appearance1;
 			stateButtonTool1.SharedProps.Caption = "ShowSkyTerrain";
 			buttonTool14.SharedProps.Caption = "ShowSkyAndTerrain";
@@ -474,17 +470,13 @@ namespace Viewer
 
 		unsafe private void Form1_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			MiveBex_Fireworks.PlayerEngine.ShowPlayer* _showPlayer;
-
-			_showPlayer = (MiveBex_Fireworks.PlayerEngine.ShowPlayer*)showPlayer;
-
 			if (mouseActive)
 			{
 				if (toolActive == 1)
-					Module1.RotateCamera(_showPlayer, (float)((float)(e.Y - oldY) * ((float)mouseSensitivity + 1.0) / 50.0), (float)((float)(e.X - oldX) * ((float)mouseSensitivity + 1.0) / 50.0), (float)0.0);
+					Module1.RotateCamera(engine, (float)((e.Y - oldY) * (mouseSensitivity + 1.0) / 50.0), (float)((e.X - oldX) * (mouseSensitivity + 1.0) / 50.0), 0.0f);
 
 				if (toolActive == 2)
-					Module1.MoveCamera(_showPlayer, (float)((float)(e.X - oldX) * ((float)mouseSensitivity + 1.0) / -10.0), (float)((float)(e.Y - oldY) * ((float)mouseSensitivity + 1.0) / 10.0), (float)0.0);
+					Module1.MoveCamera(engine, (float)((e.X - oldX) * (mouseSensitivity + 1.0) / -10.0), (float)((e.Y - oldY) * (mouseSensitivity + 1.0) / 10.0), 0.0f);
 
 				oldX = e.X;
 				oldY = e.Y;
@@ -498,8 +490,8 @@ namespace Viewer
 
 		unsafe private void Form1_MouseWheel(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if ((showPlayer != null))
-				Module1.MoveCamera((MiveBex_Fireworks.PlayerEngine.ShowPlayer*)showPlayer, (float)0.0, (float)0.0, (float)e.Delta);
+			if (showPlayer != null)
+				Module1.MoveCamera(engine, 0.0f, 0.0f, e.Delta);
 		}
 		#endregion FormEvents
 
@@ -519,12 +511,12 @@ namespace Viewer
 
 		private void showHideToolbar_menuItem_Click(object sender, System.EventArgs e)
 		{
-			ultraToolbarsManager1.Toolbars["Toolbar"].Visible = (ultraToolbarsManager1.Toolbars["Toolbar"].Visible ? false : true);
+			ultraToolbarsManager1.Toolbars["Toolbar"].Visible = !ultraToolbarsManager1.Toolbars["Toolbar"].Visible;
 		}
 
 		private void showHideStatusbar_menuItem_Click(object sender, System.EventArgs e)
 		{
-			ultraStatusBar1.Visible = (ultraStatusBar1.Visible ? false : true);
+			ultraStatusBar1.Visible = !ultraStatusBar1.Visible;
 		}
 	}
 

@@ -958,8 +958,7 @@ namespace Viewer
 		{
 			if (soundVolume_ultraProgressBar.Value > soundVolume_ultraProgressBar.Minimum)
 			{
-				int newVal = soundVolume_ultraProgressBar.Value - 1;
-				soundVolume_ultraProgressBar.Value = newVal;
+				soundVolume_ultraProgressBar.Value = soundVolume_ultraProgressBar.Value - 1;
 			}
 		}
 
@@ -967,8 +966,7 @@ namespace Viewer
 		{
 			if (soundVolume_ultraProgressBar.Value < soundVolume_ultraProgressBar.Maximum)
 			{
-				int newVal = soundVolume_ultraProgressBar.Value + 1;
-				soundVolume_ultraProgressBar.Value = newVal;
+				soundVolume_ultraProgressBar.Value = soundVolume_ultraProgressBar.Value + 1;
 			}
 		}
 
@@ -976,8 +974,7 @@ namespace Viewer
 		{
 			if (mouseSensitivity_ultraProgressBar.Value > mouseSensitivity_ultraProgressBar.Minimum)
 			{
-				int newVal = mouseSensitivity_ultraProgressBar.Value - 1;
-				mouseSensitivity_ultraProgressBar.Value = newVal;
+				mouseSensitivity_ultraProgressBar.Value = mouseSensitivity_ultraProgressBar.Value - 1;
 			}
 		}
 
@@ -985,8 +982,7 @@ namespace Viewer
 		{
 			if (mouseSensitivity_ultraProgressBar.Value < mouseSensitivity_ultraProgressBar.Maximum)
 			{
-				int newVal = mouseSensitivity_ultraProgressBar.Value + 1;
-				mouseSensitivity_ultraProgressBar.Value = newVal;
+				mouseSensitivity_ultraProgressBar.Value = mouseSensitivity_ultraProgressBar.Value + 1;
 			}
 		}
 
@@ -1158,15 +1154,14 @@ namespace Viewer
 
 			long bytes = 828L*headParticles + 84L * tailParticles;
 			float megabytesPerByte = 0.000000953674315f;
-			totalMemoryRequired_ultraTextEditor.Text = System.Convert.ToString(((float)bytes)*megabytesPerByte); 
+			totalMemoryRequired_ultraTextEditor.Text = System.Convert.ToString(bytes*megabytesPerByte); 
 		}
 
 		private void colorIntensityFactorMinus_ultraButton_Click(object sender, System.EventArgs e)
 		{
 			if (colorIntensityFactor_ultraProgressBar.Value > colorIntensityFactor_ultraProgressBar.Minimum)
 			{
-				int newVal = colorIntensityFactor_ultraProgressBar.Value - 1;
-				colorIntensityFactor_ultraProgressBar.Value = newVal;
+				colorIntensityFactor_ultraProgressBar.Value = colorIntensityFactor_ultraProgressBar.Value - 1;
 			}
 		}
 
@@ -1174,8 +1169,7 @@ namespace Viewer
 		{
 			if (colorIntensityFactor_ultraProgressBar.Value < colorIntensityFactor_ultraProgressBar.Maximum)
 			{
-				int newVal = colorIntensityFactor_ultraProgressBar.Value + 1;
-				colorIntensityFactor_ultraProgressBar.Value = newVal;
+				colorIntensityFactor_ultraProgressBar.Value = colorIntensityFactor_ultraProgressBar.Value + 1;
 			}		
 		}
 

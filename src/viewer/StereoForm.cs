@@ -354,8 +354,6 @@ namespace Viewer
 
 			System.Drawing.Graphics graph;
 			int eyePosY;
-			int previewWidth;
-			int previewHeight;
 			int eyeFireDeltaY;
 			int eyePosX;
 			int otherEyePosX;
@@ -367,15 +365,13 @@ namespace Viewer
 			int eyeFireDelta;
 			System.Drawing.Bitmap bitmap;
 			System.Drawing.Image oldImage;
-			System.Drawing.Color color;
 
 			eyeDistance = VSDSupport.General.ToInt32(this.eyeDistance_ultraTextEditor.Text);
 			eyeFire = VSDSupport.General.ToInt32(this.eyeFire_ultraTextEditor.Text);
 
 			bitmap  = new Bitmap(this.stereoPreview_pictureBox.Width, this.stereoPreview_pictureBox.Height, System.Drawing.Imaging .PixelFormat .Format32bppRgb); 
 			graph  = System.Drawing.Graphics.FromImage(bitmap); 
-			color = Color.White;
-			graph.Clear(color);
+			graph.Clear(Color.White);
 
 			// frustum (in fake third person view)
 			graph.DrawLine(Pens.Black, 0, 30, 90, 0);
